@@ -135,7 +135,7 @@ namespace MailServer.Tests {
             Assert.Equal(new[] { "Apply", "Manager", "HR" }, instance.WorkFlowStep);
             Assert.True(instance.WorkFlowIsRestrictUser);
             Assert.Equal(new[] { BobGuid }, instance.WorkFlowRestrictUserGUIDList);
-            Assert.Equal(new[] { "2026-12-14", "2026-12-15" }, this.standIn.Service.WorkFlowDataSets[instance.WorkFlowInstanceID].Tables["Days"].Rows.Cast<DataRow>().Select(r => r["Day"]));
+            Assert.Equal(new[] { "2026-12-14", "2026-12-15" }, this.standIn.Service.WorkFlowInstances.Single(i => i.Key.WorkFlowInstanceID == instance.WorkFlowInstanceID).Value.Tables["Days"].Rows.Cast<DataRow>().Select(r => r["Day"]));
         }
         
         [Fact]

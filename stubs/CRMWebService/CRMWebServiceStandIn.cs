@@ -21,10 +21,8 @@ namespace CRMWebService {
         // The call-history records, desk phone and mobile: field name to value, "ID" among them.
         public readonly List<Dictionary<string, string>> CallHistory = new List<Dictionary<string, string>>();
         
-        public readonly List<WorkFlowInstanceModel> WorkFlowInstances = new List<WorkFlowInstanceModel>();
-        
-        // The form data of each started workflow instance, by WorkFlowInstanceID.
-        public readonly Dictionary<long, DataSet> WorkFlowDataSets = new Dictionary<long, DataSet>();
+        // The started workflow instances, each with its form data.
+        public readonly List<KeyValuePair<WorkFlowInstanceModel, DataSet>> WorkFlowInstances = new List<KeyValuePair<WorkFlowInstanceModel, DataSet>>();
         
         public CRMWebServiceStandIn(CrmData data) {
             this.data = data;
@@ -194,8 +192,7 @@ namespace CRMWebService {
                 Initiateuserguid = Initiateuserguid,
                 InitiateDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
             };
-            this.WorkFlowInstances.Add(instance);
-            this.WorkFlowDataSets[id] = dataset;
+            this.WorkFlowInstances.Add(new KeyValuePair<WorkFlowInstanceModel, DataSet>(instance, dataset));
             Console.WriteLine("Workflow instance started: {0} ({1}), form data: {2}", instance.WorkFlowInstanceCode, WorkFlowType,
                 string.Join(", ", dataset.Tables.Cast<DataTable>().Select(t => t.TableName + " " + t.Rows.Count + " rows")));
             ErrorMsg = "";
